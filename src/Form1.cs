@@ -36,7 +36,7 @@ namespace hamloglaunch
             {
                 // Process.Start uses the shell, so the box may hold a program path, a document or
                 // a URL; an empty or missing path throws and lands in the catch.
-                Process.Start(this.textBoxHamlog.Text);
+                Process.Start(this.textBoxHamlog.Text)?.Dispose();
             }
             catch
             {
@@ -51,7 +51,7 @@ namespace hamloglaunch
             // 他のアプリケーションを起動する
             try
             {
-                _ = Process.Start(this.textBoxHqsl.Text);
+                Process.Start(this.textBoxHqsl.Text)?.Dispose();
 
             }
             catch
