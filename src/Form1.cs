@@ -42,7 +42,7 @@ namespace hamloglaunch
             {
                 // The bare catch turns every start failure into the same "Error" box, and the form
                 // stays open.
-                _ = MessageBox.Show("Error");
+                MessageBox.Show("Error");
             }
         }
 
@@ -56,7 +56,7 @@ namespace hamloglaunch
             }
             catch
             {
-                _ = MessageBox.Show("Error");
+                MessageBox.Show("Error");
             }
         }
 
