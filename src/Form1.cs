@@ -15,7 +15,7 @@ namespace hamloglaunch
     // Hamlog Launcher Form Class
     public class Form1 : Form
     {
-        private Button button1;
+        private Button buttonHamlog;
         private TextBox textBoxHamlog;
         private System.ComponentModel.IContainer components = null;
         private Button buttonHqsl;
@@ -29,7 +29,7 @@ namespace hamloglaunch
         }
 
         // Top Turboソフト起動.
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonHamlog_Click(object sender, EventArgs e)
         {
             // 他のアプリケーションを起動する
             try
@@ -82,21 +82,21 @@ namespace hamloglaunch
         /// </summary>
         private void InitializeComponent()
         {
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonHamlog = new System.Windows.Forms.Button();
             this.textBoxHamlog = new System.Windows.Forms.TextBox();
             this.buttonHqsl = new System.Windows.Forms.Button();
             this.textBoxHqsl = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
-            // button1
+            // buttonHamlog
             // 
-            this.button1.Location = new System.Drawing.Point(12, 12);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(134, 23);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "Turbo Hamlog";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonHamlog.Location = new System.Drawing.Point(12, 12);
+            this.buttonHamlog.Name = "buttonHamlog";
+            this.buttonHamlog.Size = new System.Drawing.Size(134, 23);
+            this.buttonHamlog.TabIndex = 0;
+            this.buttonHamlog.Text = "Turbo Hamlog";
+            this.buttonHamlog.UseVisualStyleBackColor = true;
+            this.buttonHamlog.Click += new System.EventHandler(this.buttonHamlog_Click);
             // 
             // textBoxHamlog
             // 
@@ -132,7 +132,7 @@ namespace hamloglaunch
             this.Controls.Add(this.textBoxHqsl);
             this.Controls.Add(this.buttonHqsl);
             this.Controls.Add(this.textBoxHamlog);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.buttonHamlog);
             this.Name = "Form1";
             this.Text = "Hamlog Lanuch";
             this.ResumeLayout(false);

@@ -11,7 +11,7 @@ namespace hamloglaunch.Tests
     public class Form1Tests
     {
         [Theory]
-        [InlineData("textBoxHamlog", "button1")]
+        [InlineData("textBoxHamlog", "buttonHamlog")]
         [InlineData("textBoxHqsl", "buttonHqsl")]
         public void ButtonStartsWhatItsBoxHolds(string boxName, string buttonName)
         {
@@ -37,7 +37,7 @@ namespace hamloglaunch.Tests
         {
             using (var form = new Form1())
             {
-                Assert.True(Click(form, "textBoxHamlog", string.Empty, "button1"));
+                Assert.True(Click(form, "textBoxHamlog", string.Empty, "buttonHamlog"));
                 Assert.Contains(form, Application.OpenForms.Cast<Form>());
             }
         }
